@@ -32,10 +32,10 @@ public class CpmPermissionDefinitionProvider : PermissionDefinitionProvider
         cpmOrderDetailPermission.AddChild(CpmPermissions.CpmOrderDetail.Delete, L("Permission:Delete"));
 
         //物料消耗记录
-        var cpmMaterialConsumePermission = cpmGroup.AddPermission(CpmPermissions.CpmMaterialConsume.Default, L("Permission:CpmMaterialConsumeRecord"));
-        cpmMaterialConsumePermission.AddChild(CpmPermissions.CpmMaterialConsume.Create, L("Permission:Create"));
-        cpmMaterialConsumePermission.AddChild(CpmPermissions.CpmMaterialConsume.Update, L("Permission:Update"));
-        cpmMaterialConsumePermission.AddChild(CpmPermissions.CpmMaterialConsume.Delete, L("Permission:Delete"));
+        var cpmMaterialConsumePermission = cpmGroup.AddPermission(CpmPermissions.CpmMaterialConsumeRecord.Default, L("Permission:CpmMaterialConsumeRecord"));
+        cpmMaterialConsumePermission.AddChild(CpmPermissions.CpmMaterialConsumeRecord.Create, L("Permission:Create"));
+        cpmMaterialConsumePermission.AddChild(CpmPermissions.CpmMaterialConsumeRecord.Update, L("Permission:Update"));
+        cpmMaterialConsumePermission.AddChild(CpmPermissions.CpmMaterialConsumeRecord.Delete, L("Permission:Delete"));
 
 
 
@@ -63,7 +63,7 @@ public class CpmPermissionDefinitionProvider : PermissionDefinitionProvider
         CpmRecordPermission.AddChild(CpmPermissions.CpmRecord.Delete, L("Permission:Delete"));
 
         //出厂证管理
-        cpmGroup.AddPermission(CpmPermissions.Instar.Default, L("Permission:InstarQuery"));
+        cpmGroup.AddPermission(CpmPermissions.InstarQuery.Default, L("Permission:InstarQuery"));
 
         //装船单管理
         var CpmDropBargeBillPermission = cpmGroup.AddPermission(CpmPermissions.CpmDropBargeBill.Default, L("Permission:CpmDropBargeBill"));
@@ -80,10 +80,9 @@ public class CpmPermissionDefinitionProvider : PermissionDefinitionProvider
         //报表管理
         var CpmReportsPermission = cpmGroup.AddPermission(CpmPermissions.Reports.Default, L("Permission:Reports"));
         // Each report kind is a separate child, so access can be granted per report. The constant
-        // names Dayly and Montyly are used as they stand, and their key strings must match
-        // wherever they are checked.
+        // name Dayly is used as it stands, and its key string must match wherever it is checked.
         CpmReportsPermission.AddChild(CpmPermissions.Reports.Dayly, L("Permission:DaylyReport"));
-        CpmReportsPermission.AddChild(CpmPermissions.Reports.Montyly, L("Permission:MonthlyReport"));
+        CpmReportsPermission.AddChild(CpmPermissions.Reports.Monthly, L("Permission:MonthlyReport"));
         CpmReportsPermission.AddChild(CpmPermissions.Reports.Quarterly, L("Permission:QuarterlyReport"));
         CpmReportsPermission.AddChild(CpmPermissions.Reports.Yearly, L("Permission:YearlyReport"));
         CpmReportsPermission.AddChild(CpmPermissions.Reports.ProgressDayly, L("Permission:ProgressDaylyReport"));
@@ -138,6 +137,10 @@ public class CpmPermissionDefinitionProvider : PermissionDefinitionProvider
         cpmGroup.AddPermission(CpmPermissions.InventorySearch.Default, L("Permission:InventorySearch"));
         // 成件划线单
         cpmGroup.AddPermission(CpmPermissions.ProductionCompletion.Default, L("Permission:ProductionCompletion"));
+
+        // Every permission of the group, children included, is enabled only while the module's
+        // EnableModule feature is on.
+        cpmGroup.GetPermissionsWithChildren().ForEach(p => p.StateCheckers.Add(new CpmEnableSimpleStateChecker()));
     }
 
     private static LocalizableString L(string name)

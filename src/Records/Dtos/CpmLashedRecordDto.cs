@@ -1,7 +1,6 @@
 using Zalvotia.Ics.Cpm.Enums;
 using System;
 using Volo.Abp.Application.Dtos;
-using Volo.Abp.Domain.Entities.Auditing;
 
 namespace Zalvotia.Ics.Cpm.Records.Dtos
 {

@@ -1,6 +1,5 @@
 using Zalvotia.Ics.Cpm.Enums;
 using Volo.Abp.Application.Dtos;
-using Volo.Abp.Domain.Entities.Auditing;
 
 namespace Zalvotia.Ics.Cpm.Records.Dtos
 {
